@@ -9,30 +9,6 @@ namespace LitigationMax
     public partial class DataForm1 : System.Windows.Forms.Form
     {
 
-        internal virtual System.Data.OleDb.OleDbConnection OleDbConnection1 { get; set; }
-
-        internal virtual TbfilesDataSet Results { get; set; }
-
-        internal virtual System.Data.OleDb.OleDbDataAdapter OleDbDataAdapter2 { get; set; }
-
-        internal virtual System.Data.OleDb.OleDbCommand OleDbSelectCommand2 { get; set; }
-
-        internal virtual RadioButton fname { get; set; }
-
-        internal virtual RadioButton lname { get; set; }
-
-        internal virtual RadioButton CityRadio { get; set; }
-
-        internal virtual RadioButton state { get; set; }
-
-        internal virtual RadioButton creditor { get; set; }
-
-        internal virtual RadioButton codebtor { get; set; }
-
-        internal virtual RadioButton employer { get; set; }
-
-        internal virtual RadioButton status { get; set; }
-
         private void Button16_Click(object sender, EventArgs e)
         {
             if (fname.Checked)

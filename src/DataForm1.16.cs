@@ -6,19 +6,6 @@ namespace LitigationMax
 
 	public partial class DataForm1 : Form
 	{
-		internal OleDbConnection OleDbConnection1 { get; set; }
-		internal TbfilesDataSet Results { get; set; }
-		internal OleDbDataAdapter OleDbDataAdapter2 { get; set; }
-		internal OleDbCommand OleDbSelectCommand2 { get; set; }
-		internal RadioButton fname { get; set; }
-		internal RadioButton lname { get; set; }
-		internal RadioButton CityRadio { get; set; }
-		internal RadioButton state { get; set; }
-		internal RadioButton creditor { get; set; }
-		internal RadioButton codebtor { get; set; }
-		internal RadioButton employer { get; set; }
-		internal RadioButton status { get; set; }
-
 		private void Button19_Click(object sender, EventArgs e)
 		{
 			if (fname.Checked)

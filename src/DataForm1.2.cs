@@ -10,8 +10,6 @@ namespace LitigationMax {
     using System.Windows.Forms.VisualStyles;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
-    using AxSHDocVw;
-    using SHDocVw;
 
     public partial class DataForm1 : System.Windows.Forms.Form {
 

@@ -1,6 +1,5 @@
 namespace LitigationMax
 {
-    using LitigationMax.My;
     
     
     public partial class DataForm1 : System.Windows.Forms.Form

@@ -3,11 +3,9 @@
 using System;
 using System.Windows.Forms;
 
-using AxSHDocVw;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.FileIO;
-using SHDocVw;
 
 namespace LitigationMax
 {

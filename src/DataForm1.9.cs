@@ -4,12 +4,6 @@ using Microsoft.VisualBasic;
 using System.Data.OleDb;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
-using AxOPTSHOLDLib;
-using OPTSHOLDLib;
-using AxMSIELib;
-using MSIELib;
-using AxSHDocVw;
-using SHDocVw;
 
 namespace LitigationMax
 {

@@ -1,5 +1,4 @@
 using Microsoft.VisualBasic;
-using LitigationMax.My;
 using System;
 using System.Data.OleDb;
 using System.Diagnostics;
@@ -9,7 +8,7 @@ using System.Windows.Forms;
 
 namespace LitigationMax
 {
-	public class DataForm1 : Form
+	public partial class DataForm1 : Form
 	{
 		//Form overrides dispose to clean up the component list.
 		[System.Diagnostics.DebuggerNonUserCode()]
@@ -1833,6 +1832,30 @@ namespace LitigationMax
 		internal virtual System.Windows.Forms.Button Button6 {
 			get { return _Button6; }
 			set { _Button6 = value; }
+		}
+
+		public DataForm1() : base()
+		{
+			//This call is required by the Windows Form Designer.
+			InitializeComponent();
+		}
+
+		//NOTE: The following procedure is required by the Windows Form Designer
+		//It can be modified using the Windows Form Designer.
+		//Do not modify it using the code editor.
+		[System.Diagnostics.DebuggerStepThrough()]
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			this.SuspendLayout();
+			//
+			//DataForm1
+			//
+			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+			this.ClientSize = new System.Drawing.Size(1016, 734);
+			this.Name = "DataForm1";
+			this.Text = "Litigation MAX 1.0";
+			this.ResumeLayout(false);
 		}
 	}
 }

@@ -9,17 +9,17 @@ namespace LitigationMax {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Diagnostics.DebuggerStepThrough()]
-    public class Dataset4 : global::System.Data.DataSet {
+    public class TbfilesDataSet : global::System.Data.DataSet {
         private tbfilesDataTable tabletbfiles;
 
-        public Dataset4() {
+        public TbfilesDataSet() {
             this.InitClass();
             global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
             base.Tables.CollectionChanged += schemaChangedHandler1;
             base.Relations.CollectionChanged += schemaChangedHandler1;
         }
 
-        protected Dataset4(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+        protected TbfilesDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
             string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
             if ((strSchema != null)) {
                 global::System.Data.DataSet ds = new global::System.Data.DataSet();
@@ -55,7 +55,7 @@ namespace LitigationMax {
         }
 
         public override global::System.Data.DataSet Clone() {
-            Dataset4 cln = ((Dataset4)(base.Clone()));
+            TbfilesDataSet cln = ((TbfilesDataSet)(base.Clone()));
             cln.InitVars();
             return cln;
         }

@@ -5,30 +5,6 @@ namespace LitigationMax
     public partial class DataForm1 : System.Windows.Forms.Form
     {
 
-        internal virtual System.Data.OleDb.OleDbConnection OleDbConnection1 { get; set; }
-
-        internal virtual LitigationMax.TbfilesDataSet Results { get; set; }
-
-        internal virtual System.Data.OleDb.OleDbDataAdapter OleDbDataAdapter2 { get; set; }
-
-        internal virtual System.Data.OleDb.OleDbCommand OleDbSelectCommand2 { get; set; }
-
-        internal virtual System.Windows.Forms.RadioButton fname { get; set; }
-
-        internal virtual System.Windows.Forms.RadioButton lname { get; set; }
-
-        internal virtual System.Windows.Forms.RadioButton CityRadio { get; set; }
-
-        internal virtual System.Windows.Forms.RadioButton state { get; set; }
-
-        internal virtual System.Windows.Forms.RadioButton creditor { get; set; }
-
-        internal virtual System.Windows.Forms.RadioButton codebtor { get; set; }
-
-        internal virtual System.Windows.Forms.RadioButton employer { get; set; }
-
-        internal virtual System.Windows.Forms.RadioButton status { get; set; }
-
         private void Button15_Click(System.Object sender, System.EventArgs e)
         {
             if (fname.Checked)

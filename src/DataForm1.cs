@@ -1847,7 +1847,246 @@ namespace LitigationMax
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
+			this.OleDbSelectCommand1 = new System.Data.OleDb.OleDbCommand();
+			this.OleDbInsertCommand1 = new System.Data.OleDb.OleDbCommand();
+			this.OleDbUpdateCommand1 = new System.Data.OleDb.OleDbCommand();
+			this.OleDbDeleteCommand1 = new System.Data.OleDb.OleDbCommand();
+			this.OleDbConnection1 = new System.Data.OleDb.OleDbConnection();
+			this.OleDbDataAdapter1 = new System.Data.OleDb.OleDbDataAdapter();
+			this.OleDbSelectCommand2 = new System.Data.OleDb.OleDbCommand();
+			this.OleDbDataAdapter2 = new System.Data.OleDb.OleDbDataAdapter();
+			this.Results = new LitigationMax.TbfilesDataSet();
+			((System.ComponentModel.ISupportInitialize)(this.Results)).BeginInit();
 			this.SuspendLayout();
+			//
+			//OleDbSelectCommand1
+			//
+			this.OleDbSelectCommand1.CommandText = "SELECT AccountNumber, Address, AmtPaidtoDate, AnswerFileDate, AttorneyFees, BookNumber, CapiasIssueDate, City, [Co DebtorAddress], CoDebtorCity, CoDebtorName, CoDebtorState, CoDebtorZip, CODtrCounty, CoDttrSrvDate, CompanyAddress, CompanyCity, CompanyName, CompanyState, CompanyZip, ContactID, CountyOfPOE, CourtCostBalance, CourtCounty, CourtName, CourtPhone, CurrentBalance, DismissalDate, DocketNumber, DTHardFileMode, DTSOPSent, DTSPAPPSent, EmployerAddress, EmployerCity, EmployerName, EmployerState, EmployerZip, ExecutionDate, FileNumber, FirstName, GarnishmentDate, GarnishmentScvDate, HearingDate, HearingDescription, HearingTime, HearingType, InitialBalance, InitialInterest, InitialPrincipal, IntrrgtySCVDate, JudgementAmount, JudgementDate, JudgmtAmtRequested, LastName, LastPaymentAmount, LastPaymentDate, LettersSent, LienRecorded, LOG, MnthofReturnDate, NAPTDate, Notes1, Notes2, Notes3, OriginalBalance, OriginalCreditor, [OtherDocket#], PageNumber, PaidSinceSVC, RcdBookNumber, RcrdPageNumber, RcvdDeed, RcvdOON, RCVDShowCause, RDrequestDate, ReceivedDefNotice, SCSuitAmount, ShwCseSRVDate, SKIPTRACING, SocialSecurity, SpouseAddress, SpouseCity, SpouseName, SpouseState, SpouseZip, StateOrProvince, Status, SuitAmount, SUPFileDate, SuppProcessDocketNumber, TotalAmtDue, TypeOfDebt, TypeOfService, VerifyPOEFlag, Zip FROM tbfiles";
+			this.OleDbSelectCommand1.Connection = this.OleDbConnection1;
+			//
+			//OleDbInsertCommand1
+			//
+			this.OleDbInsertCommand1.CommandText = "INSERT INTO tbfiles(AccountNumber, Address, AmtPaidtoDate, AnswerFileDate, AttorneyFees, BookNumber, CapiasIssueDate, City, [Co DebtorAddress], CoDebtorCity, CoDebtorName, CoDebtorState, CoDebtorZip, CODtrCounty, CoDttrSrvDate, CompanyAddress, CompanyCity, CompanyName, CompanyState, CompanyZip, ContactID, CountyOfPOE, CourtCostBalance, CourtCounty, CourtName, CourtPhone, CurrentBalance, DismissalDate, DocketNumber, DTHardFileMode, DTSOPSent, DTSPAPPSent, EmployerAddress, EmployerCity, EmployerName, EmployerState, EmployerZip, ExecutionDate, FileNumber, FirstName, GarnishmentDate, GarnishmentScvDate, HearingDate, HearingDescription, HearingTime, HearingType, InitialBalance, InitialInterest, InitialPrincipal, IntrrgtySCVDate, JudgementAmount, JudgementDate, JudgmtAmtRequested, LastName, LastPaymentAmount, LastPaymentDate, LettersSent, LienRecorded, LOG, MnthofReturnDate, NAPTDate, Notes1, Notes2, Notes3, OriginalBalance, OriginalCreditor, [OtherDocket#], PageNumber, PaidSinceSVC, RcdBookNumber, RcrdPageNumber, RcvdDeed, RcvdOON, RCVDShowCause, RDrequestDate, ReceivedDefNotice, SCSuitAmount, ShwCseSRVDate, SKIPTRACING, SocialSecurity, SpouseAddress, SpouseCity, SpouseName, SpouseState, SpouseZip, StateOrProvince, Status, SuitAmount, SUPFileDate, SuppProcessDocketNumber, TotalAmtDue, TypeOfDebt, TypeOfService, VerifyPOEFlag, Zip) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+			this.OleDbInsertCommand1.Connection = this.OleDbConnection1;
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("AccountNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "AccountNumber"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Address", System.Data.OleDb.OleDbType.VarWChar, 0, "Address"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("AmtPaidtoDate", System.Data.OleDb.OleDbType.Currency, 0, "AmtPaidtoDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("AnswerFileDate", System.Data.OleDb.OleDbType.VarWChar, 0, "AnswerFileDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("AttorneyFees", System.Data.OleDb.OleDbType.Currency, 0, "AttorneyFees"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("BookNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "BookNumber"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CapiasIssueDate", System.Data.OleDb.OleDbType.VarWChar, 0, "CapiasIssueDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("City", System.Data.OleDb.OleDbType.VarWChar, 0, "City"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Co DebtorAddress", System.Data.OleDb.OleDbType.VarWChar, 0, "Co DebtorAddress"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CoDebtorCity", System.Data.OleDb.OleDbType.VarWChar, 0, "CoDebtorCity"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CoDebtorName", System.Data.OleDb.OleDbType.VarWChar, 0, "CoDebtorName"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CoDebtorState", System.Data.OleDb.OleDbType.VarWChar, 0, "CoDebtorState"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CoDebtorZip", System.Data.OleDb.OleDbType.VarWChar, 0, "CoDebtorZip"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CODtrCounty", System.Data.OleDb.OleDbType.VarWChar, 0, "CODtrCounty"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CoDttrSrvDate", System.Data.OleDb.OleDbType.VarWChar, 0, "CoDttrSrvDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CompanyAddress", System.Data.OleDb.OleDbType.VarWChar, 0, "CompanyAddress"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CompanyCity", System.Data.OleDb.OleDbType.VarWChar, 0, "CompanyCity"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CompanyName", System.Data.OleDb.OleDbType.VarWChar, 0, "CompanyName"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CompanyState", System.Data.OleDb.OleDbType.VarWChar, 0, "CompanyState"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CompanyZip", System.Data.OleDb.OleDbType.VarWChar, 0, "CompanyZip"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("ContactID", System.Data.OleDb.OleDbType.Integer, 0, "ContactID"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CountyOfPOE", System.Data.OleDb.OleDbType.VarWChar, 0, "CountyOfPOE"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CourtCostBalance", System.Data.OleDb.OleDbType.Currency, 0, "CourtCostBalance"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CourtCounty", System.Data.OleDb.OleDbType.VarWChar, 0, "CourtCounty"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CourtName", System.Data.OleDb.OleDbType.VarWChar, 0, "CourtName"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CourtPhone", System.Data.OleDb.OleDbType.VarWChar, 0, "CourtPhone"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CurrentBalance", System.Data.OleDb.OleDbType.VarWChar, 0, "CurrentBalance"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("DismissalDate", System.Data.OleDb.OleDbType.VarWChar, 0, "DismissalDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("DocketNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "DocketNumber"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("DTHardFileMode", System.Data.OleDb.OleDbType.VarWChar, 0, "DTHardFileMode"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("DTSOPSent", System.Data.OleDb.OleDbType.VarWChar, 0, "DTSOPSent"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("DTSPAPPSent", System.Data.OleDb.OleDbType.VarWChar, 0, "DTSPAPPSent"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("EmployerAddress", System.Data.OleDb.OleDbType.VarWChar, 0, "EmployerAddress"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("EmployerCity", System.Data.OleDb.OleDbType.VarWChar, 0, "EmployerCity"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("EmployerName", System.Data.OleDb.OleDbType.VarWChar, 0, "EmployerName"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("EmployerState", System.Data.OleDb.OleDbType.VarWChar, 0, "EmployerState"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("EmployerZip", System.Data.OleDb.OleDbType.VarWChar, 0, "EmployerZip"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("ExecutionDate", System.Data.OleDb.OleDbType.VarWChar, 0, "ExecutionDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("FileNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "FileNumber"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("FirstName", System.Data.OleDb.OleDbType.VarWChar, 0, "FirstName"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("GarnishmentDate", System.Data.OleDb.OleDbType.VarWChar, 0, "GarnishmentDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("GarnishmentScvDate", System.Data.OleDb.OleDbType.VarWChar, 0, "GarnishmentScvDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("HearingDate", System.Data.OleDb.OleDbType.VarWChar, 0, "HearingDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("HearingDescription", System.Data.OleDb.OleDbType.VarWChar, 0, "HearingDescription"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("HearingTime", System.Data.OleDb.OleDbType.VarWChar, 0, "HearingTime"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("HearingType", System.Data.OleDb.OleDbType.VarWChar, 0, "HearingType"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("InitialBalance", System.Data.OleDb.OleDbType.Currency, 0, "InitialBalance"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("InitialInterest", System.Data.OleDb.OleDbType.Integer, 0, "InitialInterest"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("InitialPrincipal", System.Data.OleDb.OleDbType.Integer, 0, "InitialPrincipal"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("IntrrgtySCVDate", System.Data.OleDb.OleDbType.VarWChar, 0, "IntrrgtySCVDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("JudgementAmount", System.Data.OleDb.OleDbType.Currency, 0, "JudgementAmount"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("JudgementDate", System.Data.OleDb.OleDbType.VarWChar, 0, "JudgementDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("JudgmtAmtRequested", System.Data.OleDb.OleDbType.Currency, 0, "JudgmtAmtRequested"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LastName", System.Data.OleDb.OleDbType.VarWChar, 0, "LastName"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LastPaymentAmount", System.Data.OleDb.OleDbType.Currency, 0, "LastPaymentAmount"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LastPaymentDate", System.Data.OleDb.OleDbType.VarWChar, 0, "LastPaymentDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LettersSent", System.Data.OleDb.OleDbType.VarWChar, 0, "LettersSent"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LienRecorded", System.Data.OleDb.OleDbType.VarWChar, 0, "LienRecorded"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LOG", System.Data.OleDb.OleDbType.VarWChar, 0, "LOG"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("MnthofReturnDate", System.Data.OleDb.OleDbType.VarWChar, 0, "MnthofReturnDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("NAPTDate", System.Data.OleDb.OleDbType.VarWChar, 0, "NAPTDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Notes1", System.Data.OleDb.OleDbType.VarWChar, 0, "Notes1"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Notes2", System.Data.OleDb.OleDbType.VarWChar, 0, "Notes2"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Notes3", System.Data.OleDb.OleDbType.VarWChar, 0, "Notes3"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("OriginalBalance", System.Data.OleDb.OleDbType.Currency, 0, "OriginalBalance"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("OriginalCreditor", System.Data.OleDb.OleDbType.VarWChar, 0, "OriginalCreditor"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("OtherDocket#", System.Data.OleDb.OleDbType.VarWChar, 0, "OtherDocket#"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("PageNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "PageNumber"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("PaidSinceSVC", System.Data.OleDb.OleDbType.Currency, 0, "PaidSinceSVC"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RcdBookNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "RcdBookNumber"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RcrdPageNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "RcrdPageNumber"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RcvdDeed", System.Data.OleDb.OleDbType.VarWChar, 0, "RcvdDeed"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RcvdOON", System.Data.OleDb.OleDbType.VarWChar, 0, "RcvdOON"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RCVDShowCause", System.Data.OleDb.OleDbType.VarWChar, 0, "RCVDShowCause"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RDrequestDate", System.Data.OleDb.OleDbType.VarWChar, 0, "RDrequestDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("ReceivedDefNotice", System.Data.OleDb.OleDbType.VarWChar, 0, "ReceivedDefNotice"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SCSuitAmount", System.Data.OleDb.OleDbType.VarWChar, 0, "SCSuitAmount"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("ShwCseSRVDate", System.Data.OleDb.OleDbType.VarWChar, 0, "ShwCseSRVDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SKIPTRACING", System.Data.OleDb.OleDbType.VarWChar, 0, "SKIPTRACING"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SocialSecurity", System.Data.OleDb.OleDbType.VarWChar, 0, "SocialSecurity"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpouseAddress", System.Data.OleDb.OleDbType.VarWChar, 0, "SpouseAddress"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpouseCity", System.Data.OleDb.OleDbType.VarWChar, 0, "SpouseCity"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpouseName", System.Data.OleDb.OleDbType.VarWChar, 0, "SpouseName"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpouseState", System.Data.OleDb.OleDbType.VarWChar, 0, "SpouseState"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpouseZip", System.Data.OleDb.OleDbType.VarWChar, 0, "SpouseZip"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("StateOrProvince", System.Data.OleDb.OleDbType.VarWChar, 0, "StateOrProvince"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Status", System.Data.OleDb.OleDbType.VarWChar, 0, "Status"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SuitAmount", System.Data.OleDb.OleDbType.Currency, 0, "SuitAmount"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SUPFileDate", System.Data.OleDb.OleDbType.VarWChar, 0, "SUPFileDate"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SuppProcessDocketNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "SuppProcessDocketNumber"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("TotalAmtDue", System.Data.OleDb.OleDbType.Currency, 0, "TotalAmtDue"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("TypeOfDebt", System.Data.OleDb.OleDbType.VarWChar, 0, "TypeOfDebt"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("TypeOfService", System.Data.OleDb.OleDbType.VarWChar, 0, "TypeOfService"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("VerifyPOEFlag", System.Data.OleDb.OleDbType.VarWChar, 0, "VerifyPOEFlag"));
+			this.OleDbInsertCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Zip", System.Data.OleDb.OleDbType.VarWChar, 0, "Zip"));
+			//
+			//OleDbUpdateCommand1
+			//
+			this.OleDbUpdateCommand1.CommandText = "UPDATE tbfiles SET AccountNumber = ?, Address = ?, AmtPaidtoDate = ?, AnswerFileDate = ?, AttorneyFees = ?, BookNumber = ?, CapiasIssueDate = ?, City = ?, [Co DebtorAddress] = ?, CoDebtorCity = ?, CoDebtorName = ?, CoDebtorState = ?, CoDebtorZip = ?, CODtrCounty = ?, CoDttrSrvDate = ?, CompanyAddress = ?, CompanyCity = ?, CompanyName = ?, CompanyState = ?, CompanyZip = ?, ContactID = ?, CountyOfPOE = ?, CourtCostBalance = ?, CourtCounty = ?, CourtName = ?, CourtPhone = ?, CurrentBalance = ?, DismissalDate = ?, DocketNumber = ?, DTHardFileMode = ?, DTSOPSent = ?, DTSPAPPSent = ?, EmployerAddress = ?, EmployerCity = ?, EmployerName = ?, EmployerState = ?, EmployerZip = ?, ExecutionDate = ?, FileNumber = ?, FirstName = ?, GarnishmentDate = ?, GarnishmentScvDate = ?, HearingDate = ?, HearingDescription = ?, HearingTime = ?, HearingType = ?, InitialBalance = ?, InitialInterest = ?, InitialPrincipal = ?, IntrrgtySCVDate = ?, JudgementAmount = ?, JudgementDate = ?, JudgmtAmtRequested = ?, LastName = ?, LastPaymentAmount = ?, LastPaymentDate = ?, LettersSent = ?, LienRecorded = ?, LOG = ?, MnthofReturnDate = ?, NAPTDate = ?, Notes1 = ?, Notes2 = ?, Notes3 = ?, OriginalBalance = ?, OriginalCreditor = ?, [OtherDocket#] = ?, PageNumber = ?, PaidSinceSVC = ?, RcdBookNumber = ?, RcrdPageNumber = ?, RcvdDeed = ?, RcvdOON = ?, RCVDShowCause = ?, RDrequestDate = ?, ReceivedDefNotice = ?, SCSuitAmount = ?, ShwCseSRVDate = ?, SKIPTRACING = ?, SocialSecurity = ?, SpouseAddress = ?, SpouseCity = ?, SpouseName = ?, SpouseState = ?, SpouseZip = ?, StateOrProvince = ?, Status = ?, SuitAmount = ?, SUPFileDate = ?, SuppProcessDocketNumber = ?, TotalAmtDue = ?, TypeOfDebt = ?, TypeOfService = ?, VerifyPOEFlag = ?, Zip = ? WHERE (ContactID = ?)";
+			this.OleDbUpdateCommand1.Connection = this.OleDbConnection1;
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("AccountNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "AccountNumber"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Address", System.Data.OleDb.OleDbType.VarWChar, 0, "Address"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("AmtPaidtoDate", System.Data.OleDb.OleDbType.Currency, 0, "AmtPaidtoDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("AnswerFileDate", System.Data.OleDb.OleDbType.VarWChar, 0, "AnswerFileDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("AttorneyFees", System.Data.OleDb.OleDbType.Currency, 0, "AttorneyFees"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("BookNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "BookNumber"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CapiasIssueDate", System.Data.OleDb.OleDbType.VarWChar, 0, "CapiasIssueDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("City", System.Data.OleDb.OleDbType.VarWChar, 0, "City"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Co DebtorAddress", System.Data.OleDb.OleDbType.VarWChar, 0, "Co DebtorAddress"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CoDebtorCity", System.Data.OleDb.OleDbType.VarWChar, 0, "CoDebtorCity"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CoDebtorName", System.Data.OleDb.OleDbType.VarWChar, 0, "CoDebtorName"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CoDebtorState", System.Data.OleDb.OleDbType.VarWChar, 0, "CoDebtorState"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CoDebtorZip", System.Data.OleDb.OleDbType.VarWChar, 0, "CoDebtorZip"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CODtrCounty", System.Data.OleDb.OleDbType.VarWChar, 0, "CODtrCounty"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CoDttrSrvDate", System.Data.OleDb.OleDbType.VarWChar, 0, "CoDttrSrvDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CompanyAddress", System.Data.OleDb.OleDbType.VarWChar, 0, "CompanyAddress"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CompanyCity", System.Data.OleDb.OleDbType.VarWChar, 0, "CompanyCity"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CompanyName", System.Data.OleDb.OleDbType.VarWChar, 0, "CompanyName"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CompanyState", System.Data.OleDb.OleDbType.VarWChar, 0, "CompanyState"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CompanyZip", System.Data.OleDb.OleDbType.VarWChar, 0, "CompanyZip"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("ContactID", System.Data.OleDb.OleDbType.Integer, 0, "ContactID"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CountyOfPOE", System.Data.OleDb.OleDbType.VarWChar, 0, "CountyOfPOE"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CourtCostBalance", System.Data.OleDb.OleDbType.Currency, 0, "CourtCostBalance"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CourtCounty", System.Data.OleDb.OleDbType.VarWChar, 0, "CourtCounty"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CourtName", System.Data.OleDb.OleDbType.VarWChar, 0, "CourtName"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CourtPhone", System.Data.OleDb.OleDbType.VarWChar, 0, "CourtPhone"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("CurrentBalance", System.Data.OleDb.OleDbType.VarWChar, 0, "CurrentBalance"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("DismissalDate", System.Data.OleDb.OleDbType.VarWChar, 0, "DismissalDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("DocketNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "DocketNumber"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("DTHardFileMode", System.Data.OleDb.OleDbType.VarWChar, 0, "DTHardFileMode"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("DTSOPSent", System.Data.OleDb.OleDbType.VarWChar, 0, "DTSOPSent"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("DTSPAPPSent", System.Data.OleDb.OleDbType.VarWChar, 0, "DTSPAPPSent"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("EmployerAddress", System.Data.OleDb.OleDbType.VarWChar, 0, "EmployerAddress"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("EmployerCity", System.Data.OleDb.OleDbType.VarWChar, 0, "EmployerCity"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("EmployerName", System.Data.OleDb.OleDbType.VarWChar, 0, "EmployerName"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("EmployerState", System.Data.OleDb.OleDbType.VarWChar, 0, "EmployerState"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("EmployerZip", System.Data.OleDb.OleDbType.VarWChar, 0, "EmployerZip"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("ExecutionDate", System.Data.OleDb.OleDbType.VarWChar, 0, "ExecutionDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("FileNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "FileNumber"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("FirstName", System.Data.OleDb.OleDbType.VarWChar, 0, "FirstName"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("GarnishmentDate", System.Data.OleDb.OleDbType.VarWChar, 0, "GarnishmentDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("GarnishmentScvDate", System.Data.OleDb.OleDbType.VarWChar, 0, "GarnishmentScvDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("HearingDate", System.Data.OleDb.OleDbType.VarWChar, 0, "HearingDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("HearingDescription", System.Data.OleDb.OleDbType.VarWChar, 0, "HearingDescription"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("HearingTime", System.Data.OleDb.OleDbType.VarWChar, 0, "HearingTime"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("HearingType", System.Data.OleDb.OleDbType.VarWChar, 0, "HearingType"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("InitialBalance", System.Data.OleDb.OleDbType.Currency, 0, "InitialBalance"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("InitialInterest", System.Data.OleDb.OleDbType.Integer, 0, "InitialInterest"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("InitialPrincipal", System.Data.OleDb.OleDbType.Integer, 0, "InitialPrincipal"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("IntrrgtySCVDate", System.Data.OleDb.OleDbType.VarWChar, 0, "IntrrgtySCVDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("JudgementAmount", System.Data.OleDb.OleDbType.Currency, 0, "JudgementAmount"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("JudgementDate", System.Data.OleDb.OleDbType.VarWChar, 0, "JudgementDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("JudgmtAmtRequested", System.Data.OleDb.OleDbType.Currency, 0, "JudgmtAmtRequested"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LastName", System.Data.OleDb.OleDbType.VarWChar, 0, "LastName"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LastPaymentAmount", System.Data.OleDb.OleDbType.Currency, 0, "LastPaymentAmount"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LastPaymentDate", System.Data.OleDb.OleDbType.VarWChar, 0, "LastPaymentDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LettersSent", System.Data.OleDb.OleDbType.VarWChar, 0, "LettersSent"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LienRecorded", System.Data.OleDb.OleDbType.VarWChar, 0, "LienRecorded"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("LOG", System.Data.OleDb.OleDbType.VarWChar, 0, "LOG"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("MnthofReturnDate", System.Data.OleDb.OleDbType.VarWChar, 0, "MnthofReturnDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("NAPTDate", System.Data.OleDb.OleDbType.VarWChar, 0, "NAPTDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Notes1", System.Data.OleDb.OleDbType.VarWChar, 0, "Notes1"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Notes2", System.Data.OleDb.OleDbType.VarWChar, 0, "Notes2"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Notes3", System.Data.OleDb.OleDbType.VarWChar, 0, "Notes3"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("OriginalBalance", System.Data.OleDb.OleDbType.Currency, 0, "OriginalBalance"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("OriginalCreditor", System.Data.OleDb.OleDbType.VarWChar, 0, "OriginalCreditor"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("OtherDocket#", System.Data.OleDb.OleDbType.VarWChar, 0, "OtherDocket#"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("PageNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "PageNumber"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("PaidSinceSVC", System.Data.OleDb.OleDbType.Currency, 0, "PaidSinceSVC"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RcdBookNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "RcdBookNumber"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RcrdPageNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "RcrdPageNumber"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RcvdDeed", System.Data.OleDb.OleDbType.VarWChar, 0, "RcvdDeed"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RcvdOON", System.Data.OleDb.OleDbType.VarWChar, 0, "RcvdOON"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RCVDShowCause", System.Data.OleDb.OleDbType.VarWChar, 0, "RCVDShowCause"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("RDrequestDate", System.Data.OleDb.OleDbType.VarWChar, 0, "RDrequestDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("ReceivedDefNotice", System.Data.OleDb.OleDbType.VarWChar, 0, "ReceivedDefNotice"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SCSuitAmount", System.Data.OleDb.OleDbType.VarWChar, 0, "SCSuitAmount"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("ShwCseSRVDate", System.Data.OleDb.OleDbType.VarWChar, 0, "ShwCseSRVDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SKIPTRACING", System.Data.OleDb.OleDbType.VarWChar, 0, "SKIPTRACING"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SocialSecurity", System.Data.OleDb.OleDbType.VarWChar, 0, "SocialSecurity"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpouseAddress", System.Data.OleDb.OleDbType.VarWChar, 0, "SpouseAddress"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpouseCity", System.Data.OleDb.OleDbType.VarWChar, 0, "SpouseCity"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpouseName", System.Data.OleDb.OleDbType.VarWChar, 0, "SpouseName"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpouseState", System.Data.OleDb.OleDbType.VarWChar, 0, "SpouseState"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpouseZip", System.Data.OleDb.OleDbType.VarWChar, 0, "SpouseZip"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("StateOrProvince", System.Data.OleDb.OleDbType.VarWChar, 0, "StateOrProvince"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Status", System.Data.OleDb.OleDbType.VarWChar, 0, "Status"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SuitAmount", System.Data.OleDb.OleDbType.Currency, 0, "SuitAmount"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SUPFileDate", System.Data.OleDb.OleDbType.VarWChar, 0, "SUPFileDate"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("SuppProcessDocketNumber", System.Data.OleDb.OleDbType.VarWChar, 0, "SuppProcessDocketNumber"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("TotalAmtDue", System.Data.OleDb.OleDbType.Currency, 0, "TotalAmtDue"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("TypeOfDebt", System.Data.OleDb.OleDbType.VarWChar, 0, "TypeOfDebt"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("TypeOfService", System.Data.OleDb.OleDbType.VarWChar, 0, "TypeOfService"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("VerifyPOEFlag", System.Data.OleDb.OleDbType.VarWChar, 0, "VerifyPOEFlag"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Zip", System.Data.OleDb.OleDbType.VarWChar, 0, "Zip"));
+			this.OleDbUpdateCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ContactID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ContactID", System.Data.DataRowVersion.Original, null));
+			//
+			//OleDbDeleteCommand1
+			//
+			this.OleDbDeleteCommand1.CommandText = "DELETE FROM tbfiles WHERE (ContactID = ?)";
+			this.OleDbDeleteCommand1.Connection = this.OleDbConnection1;
+			this.OleDbDeleteCommand1.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ContactID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ContactID", System.Data.DataRowVersion.Original, null));
+			//
+			//OleDbConnection1
+			//
+			this.OleDbConnection1.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=LitigationMax.mdb";
+			//
+			//OleDbDataAdapter1
+			//
+			this.OleDbDataAdapter1.DeleteCommand = this.OleDbDeleteCommand1;
+			this.OleDbDataAdapter1.InsertCommand = this.OleDbInsertCommand1;
+			this.OleDbDataAdapter1.SelectCommand = this.OleDbSelectCommand1;
+			this.OleDbDataAdapter1.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {new System.Data.Common.DataTableMapping("Table", "tbfiles")});
+			this.OleDbDataAdapter1.UpdateCommand = this.OleDbUpdateCommand1;
+			//
+			//OleDbDataAdapter2
+			//
+			this.OleDbDataAdapter2.SelectCommand = this.OleDbSelectCommand2;
+			this.OleDbDataAdapter2.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {new System.Data.Common.DataTableMapping("Table", "tbfiles")});
 			//
 			//DataForm1
 			//
@@ -1855,6 +2094,7 @@ namespace LitigationMax
 			this.ClientSize = new System.Drawing.Size(1016, 734);
 			this.Name = "DataForm1";
 			this.Text = "Litigation MAX 1.0";
+			((System.ComponentModel.ISupportInitialize)(this.Results)).EndInit();
 			this.ResumeLayout(false);
 		}
 	}

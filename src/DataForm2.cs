@@ -15,7 +15,6 @@ namespace LitigationMax
 			//
 			//DataForm2
 			//
-			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(600, 400);
 			this.Name = "DataForm2";
 			this.Text = "DataForm2";

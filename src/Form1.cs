@@ -15,7 +15,6 @@ namespace LitigationMax
 			//
 			//Form1
 			//
-			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(300, 200);
 			this.Name = "Form1";
 			this.Text = "Form1";

@@ -26,7 +26,6 @@ namespace LitigationMax
 			//
 			//Form3
 			//
-			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(420, 140);
 			this.Controls.Add(this.Label1);
 			this.Name = "Form3";

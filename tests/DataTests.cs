@@ -9,8 +9,14 @@ namespace LitigationMax.Tests
 	// The form's data methods, as the program joins them, on a database made in a fresh working folder.
 	public class DataTests : IDisposable
 	{
-		private readonly Workspace db = new Workspace();
-		private readonly DataForm1 form = new DataForm1();
+		private readonly Workspace db;
+		private readonly DataForm1 form;
+
+		public DataTests()
+		{
+			db = new Workspace();
+			form = Ui.Start();
+		}
 
 		public void Dispose()
 		{

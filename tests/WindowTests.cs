@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LitigationMax.Tests
+{
+	// The main window's own buttons: the other windows, save and exit.
+	public class WindowTests : IDisposable
+	{
+		private readonly Workspace db;
+		private readonly DataForm1 form;
+
+		public WindowTests()
+		{
+			db = new Workspace();
+			db.Store(1, "FirstName", "Ann");
+			form = Ui.Start();
+		}
+
+		public void Dispose()
+		{
+			form.Dispose();
+			db.Dispose();
+		}
+
+		[Fact]
+		public void TheOtherWindowsOpen()
+		{
+			Assert.StartsWith("Form1|", Assert.Single(Ui.Click(form.Button30, DialogResult.OK)));
+			Assert.StartsWith("DataForm2|", Assert.Single(Ui.Click(form.Button33, DialogResult.OK)));
+			Assert.StartsWith("DataForm3|", Assert.Single(Ui.Click(form.Button34, DialogResult.OK)));
+		}
+
+		[Fact]
+		public void SaveAndExitStoresTheChangesAndClosesTheWindow()
+		{
+			Ui.Type(Ui.Field(form, "City"), "Austin");
+
+			List<string> seen = Ui.Click(form.Button28, DialogResult.Yes);
+
+			Assert.Contains("Exit Confirmation", Assert.Single(seen));
+			Assert.Equal("Austin", db.Query("SELECT City FROM tbfiles WHERE ContactID = 1"));
+			Assert.False(form.Visible);
+		}
+	}
+}

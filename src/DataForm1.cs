@@ -2638,6 +2638,7 @@ namespace LitigationMax
 			this.Button10.Size = new System.Drawing.Size(21, 24);
 			this.Button10.TabIndex = 10;
 			this.Button10.Text = "J";
+			this.Button10.Click += new System.EventHandler(this.Button10_Click);
 			//
 			//Button11
 			//

@@ -7,21 +7,11 @@ using Xunit;
 namespace LitigationMax.Tests
 {
 	// The form's data methods, as the program joins them, on a database made in a fresh working folder.
-	public class DataTests : IDisposable
+	public class DataTests : MainWindowTest
 	{
-		private readonly Workspace db;
-		private readonly DataForm1 form;
-
 		public DataTests()
 		{
-			db = new Workspace();
 			form = Ui.Start();
-		}
-
-		public void Dispose()
-		{
-			form.Dispose();
-			db.Dispose();
 		}
 
 		[Fact]

@@ -5,24 +5,14 @@ using Xunit;
 namespace LitigationMax.Tests
 {
 	// Browsing and editing records through the main window's buttons, as a user does.
-	public class RecordTests : IDisposable
+	public class RecordTests : MainWindowTest
 	{
-		private readonly Workspace db;
-		private readonly DataForm1 form;
-
 		public RecordTests()
 		{
-			db = new Workspace();
 			db.Store(1, "FirstName", "Ann");
 			db.Store(2, "FirstName", "Bob");
 			db.Store(3, "FirstName", "Cy");
 			form = Ui.Start();
-		}
-
-		public void Dispose()
-		{
-			form.Dispose();
-			db.Dispose();
 		}
 
 		private string FirstName => Ui.Field(form, "FirstName").Text;

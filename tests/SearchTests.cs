@@ -6,14 +6,10 @@ using Xunit;
 namespace LitigationMax.Tests
 {
 	// The letter bar on the field the radios choose, and the exact searches, as a user runs them.
-	public class SearchTests : IDisposable
+	public class SearchTests : MainWindowTest
 	{
-		private readonly Workspace db;
-		private readonly DataForm1 form;
-
 		public SearchTests()
 		{
-			db = new Workspace();
 			db.Store(1, "FirstName", "Ann", "LastName", "Baker", "City", "Chicago", "StateOrProvince", "Delaware", "OriginalCreditor", "Eagle Bank", "CoDebtorName", "Frank", "EmployerName", "Globex", "Status", "Hold",
 				"FileNumber", "F-1", "DocketNumber", "D-1", "SocialSecurity", "111-11-1111");
 			db.Store(2, "FirstName", "adam", "LastName", "apple", "City", "boston", "StateOrProvince", "Maine", "OriginalCreditor", "acme", "CoDebtorName", "Anna", "EmployerName", "Initech", "Status", "open",
@@ -21,12 +17,6 @@ namespace LitigationMax.Tests
 			db.Store(3, "FirstName", "Jane", "LastName", "jones", "City", "Jackson", "StateOrProvince", "jersey", "OriginalCreditor", "Jet Credit", "CoDebtorName", "jim", "EmployerName", "Jolt", "Status", "Judgement",
 				"FileNumber", "F-3", "DocketNumber", "D-3", "SocialSecurity", "333-33-3333");
 			form = Ui.Start();
-		}
-
-		public void Dispose()
-		{
-			form.Dispose();
-			db.Dispose();
 		}
 
 		private int[] Found => form.Results.tbfiles.Cast<TbfilesDataSet.tbfilesRow>().Select(row => row.ContactID).OrderBy(id => id).ToArray();
@@ -65,22 +55,13 @@ namespace LitigationMax.Tests
 		[Fact]
 		public void ChoosingARadioSetsTheSearchCaption()
 		{
-			form.lname.PerformClick();
-			Assert.Equal("Last Name", form.Label86.Text);
-			form.CityRadio.PerformClick();
-			Assert.Equal("City", form.Label86.Text);
-			form.state.PerformClick();
-			Assert.Equal("State", form.Label86.Text);
-			form.creditor.PerformClick();
-			Assert.Equal("Creditor", form.Label86.Text);
-			form.codebtor.PerformClick();
-			Assert.Equal("CoDebtor Name", form.Label86.Text);
-			form.employer.PerformClick();
-			Assert.Equal("Employer Name", form.Label86.Text);
-			form.status.PerformClick();
-			Assert.Equal("Status", form.Label86.Text);
-			form.fname.PerformClick();
-			Assert.Equal("First Name", form.Label86.Text);
+			var captions = new (RadioButton Radio, string Caption)[] { (form.lname, "Last Name"), (form.CityRadio, "City"), (form.state, "State"), (form.creditor, "Creditor"),
+				(form.codebtor, "CoDebtor Name"), (form.employer, "Employer Name"), (form.status, "Status"), (form.fname, "First Name") };
+			foreach (var (radio, caption) in captions)
+			{
+				radio.PerformClick();
+				Assert.Equal(caption, form.Label86.Text);
+			}
 		}
 
 		[Fact]

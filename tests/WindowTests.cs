@@ -6,22 +6,12 @@ using Xunit;
 namespace LitigationMax.Tests
 {
 	// The main window's own buttons: the other windows, save and exit.
-	public class WindowTests : IDisposable
+	public class WindowTests : MainWindowTest
 	{
-		private readonly Workspace db;
-		private readonly DataForm1 form;
-
 		public WindowTests()
 		{
-			db = new Workspace();
 			db.Store(1, "FirstName", "Ann");
 			form = Ui.Start();
-		}
-
-		public void Dispose()
-		{
-			form.Dispose();
-			db.Dispose();
 		}
 
 		[Fact]

@@ -55,4 +55,17 @@ namespace LitigationMax.Tests
 			try { Directory.Delete(Folder, true); } catch (IOException) { }
 		}
 	}
+
+	// A test of the main window, started as the program starts it once the test has stored its rows.
+	public abstract class MainWindowTest : IDisposable
+	{
+		internal readonly Workspace db = new Workspace();
+		internal DataForm1 form;
+
+		public void Dispose()
+		{
+			form?.Dispose();
+			db.Dispose();
+		}
+	}
 }

@@ -18,11 +18,14 @@ namespace LitigationMax.Tests
 		private string FirstName => Ui.Field(form, "FirstName").Text;
 
 		[Fact]
-		public void NextPreviousFirstAndLastMoveTheRecordAndTheLabel()
+		public void NextPreviousFirstAndLastMoveTheRecordTheLabelAndTheGrid()
 		{
 			form.btnNavNext.PerformClick();
 			Assert.Equal("2 of  3", form.lblNavLocation.Text);
 			Assert.Equal("Bob", FirstName);
+			Assert.Equal(1, form.DataGrid1.CurrentRowIndex);
+			Assert.Equal("FirstName", form.DataGridTextBoxColumn40.MappingName);
+			Assert.Equal("Bob", form.DataGrid1[1, 39]);
 
 			form.btnLast.PerformClick();
 			Assert.Equal("3 of  3", form.lblNavLocation.Text);

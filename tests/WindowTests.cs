@@ -33,5 +33,13 @@ namespace LitigationMax.Tests
 			Assert.Equal("Austin", db.Query("SELECT City FROM tbfiles WHERE ContactID = 1"));
 			Assert.False(form.Visible);
 		}
+
+		[Fact]
+		public void MinimizeMinimizesTheWindow()
+		{
+			Ui.Click(form.Button29);
+
+			Assert.Equal(FormWindowState.Minimized, form.WindowState);
+		}
 	}
 }

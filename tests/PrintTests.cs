@@ -10,12 +10,9 @@ using Xunit;
 namespace LitigationMax.Tests
 {
 	// Printing the screen on the cups-pdf printer that stands in for a real one (README, .ci/run).
-	public class PrintTests : IDisposable
+	public class PrintTests : MainWindowTest
 	{
 		private static readonly string Printed = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-		private readonly Workspace db = new Workspace();
-
-		public void Dispose() => db.Dispose();
 
 		// The printer names its files after the job, so a new print may overwrite an older file.
 		private static string PrintedSince(DateTime start) => Directory.Exists(Printed)

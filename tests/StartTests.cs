@@ -7,12 +7,9 @@ using Xunit;
 namespace LitigationMax.Tests
 {
 	// The evaluation check in DataForm1_Load, as the program starts.
-	public class StartTests : IDisposable
+	public class StartTests : MainWindowTest
 	{
 		private const string Bowhoot = @"c:\WINDOWS\bowhoot.txt", Dacset = @"c:\WINDOWS\dacset.txt";
-		private readonly Workspace db = new Workspace();
-
-		public void Dispose() => db.Dispose();
 
 		[Fact]
 		public void FirstStartShowsTheNoticeWritesTheEvaluationFilesAndLoadsTheRecords()

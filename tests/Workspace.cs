@@ -56,7 +56,7 @@ namespace LitigationMax.Tests
 		}
 	}
 
-	// A test of the main window, started as the program starts it once the test has stored its rows.
+	// A test of the main window in a fresh working folder; a window it keeps in form goes with the folder.
 	public abstract class MainWindowTest : IDisposable
 	{
 		internal readonly Workspace db = new Workspace();

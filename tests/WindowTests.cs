@@ -39,6 +39,14 @@ namespace LitigationMax.Tests
 		{
 			Ui.Click(form.Button29);
 
+			// Mono reads the state back from the window manager, which sets it a moment after the request.
+			DateTime bound = DateTime.Now.AddSeconds(5);
+			while (form.WindowState != FormWindowState.Minimized && DateTime.Now < bound)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(50);
+			}
+
 			Assert.Equal(FormWindowState.Minimized, form.WindowState);
 		}
 	}

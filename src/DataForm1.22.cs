@@ -17,8 +17,10 @@ namespace LitigationMax
             if (MessageBox.Show("Please change your printer settings to print in the LANDSCAPE MODE to avoid sections from being omitted.", "Important Reminder", MessageBoxButtons.OK, MessageBoxIcon.Question) == DialogResult.OK)
             {
                 this.CaptureScreen();
-                this.PrintDialog1.ShowDialog();
-                this.PrintDocument1.Print();
+                if (this.PrintDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    this.PrintDocument1.Print();
+                }
             }
         }
 
@@ -163,6 +165,7 @@ namespace LitigationMax
         {
             Graphics graphics = base.CreateGraphics();
             Size size = base.Size;
+            this.memoryImage?.Dispose();
             this.memoryImage = new Bitmap(size.Width, size.Height, graphics);
             Graphics g = Graphics.FromImage(this.memoryImage);
             IntPtr hdc = graphics.GetHdc();
@@ -170,6 +173,8 @@ namespace LitigationMax
             BitBlt(hdcDest, 0, 0, base.ClientRectangle.Width, base.ClientRectangle.Height, hdc, 0, 0, 13369376);
             graphics.ReleaseHdc(hdc);
             g.ReleaseHdc(hdcDest);
+            g.Dispose();
+            graphics.Dispose();
         }
 
         private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)

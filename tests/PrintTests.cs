@@ -53,5 +53,19 @@ namespace LitigationMax.Tests
 			}
 			Assert.Contains(" image ", images);
 		}
+
+		[Fact]
+		public void CancellingThePrintDialogPrintsNothing()
+		{
+			using (DataForm1 form = Ui.Start())
+			{
+				bool printed = false;
+				form.PrintDocument1.BeginPrint += (sender, e) => printed = true;
+				List<string> seen = Ui.Click(form.PrintButton, DialogResult.Yes, DialogResult.OK, DialogResult.Cancel);
+
+				Assert.Equal(3, seen.Count);
+				Assert.False(printed);
+			}
+		}
 	}
 }

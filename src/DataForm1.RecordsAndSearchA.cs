@@ -16,7 +16,7 @@ namespace LitigationMax {
         private void btnCancel_Click(object sender, System.EventArgs e) {
             if ((MessageBox.Show("Do you want to Cancel the update for this record?", "Cancel Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)) {
                 this.BindingContext[Results, "tbfiles"].CancelCurrentEdit();
-                this.objnew2_PositionChanged();
+                this.Results_PositionChanged();
             }
 
 
@@ -31,7 +31,7 @@ namespace LitigationMax {
                 catch (Exception exc) {
                     MessageBox.Show(exc.Message);
                 }
-                this.objnew2_PositionChanged();
+                this.Results_PositionChanged();
             }
 
         }
@@ -45,7 +45,7 @@ namespace LitigationMax {
                 catch (Exception exc) {
                     MessageBox.Show(exc.Message);
                 }
-                this.objnew2_PositionChanged();
+                this.Results_PositionChanged();
             }
 
         }
@@ -58,7 +58,7 @@ namespace LitigationMax {
                 catch (Exception exc) {
                     MessageBox.Show(exc.Message);
                 }
-                this.objnew2_PositionChanged();
+                this.Results_PositionChanged();
             }
 
         }
@@ -70,35 +70,35 @@ namespace LitigationMax {
             catch (Exception exc) {
                 MessageBox.Show(exc.Message);
             }
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
 
         }
 
         private void btnNavFirst_Click(object sender, System.EventArgs e) {
             this.BindingContext[Results, "tbfiles"].Position = 0;
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
 
         }
 
         private void btnLast_Click(object sender, System.EventArgs e) {
             this.BindingContext[Results, "tbfiles"].Position = (this.Results.Tables["tbfiles"].Rows.Count - 1);
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
 
         }
 
         private void btnNavPrev_Click(object sender, System.EventArgs e) {
             this.BindingContext[Results, "tbfiles"].Position = (this.BindingContext[Results, "tbfiles"].Position - 1);
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
 
         }
 
         private void btnNavNext_Click(object sender, System.EventArgs e) {
             this.BindingContext[Results, "tbfiles"].Position = (this.BindingContext[Results, "tbfiles"].Position + 1);
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
 
         }
 
-        private void objnew2_PositionChanged() {
+        private void Results_PositionChanged() {
             this.lblNavLocation.Text = ((this.BindingContext[Results, "tbfiles"].Position + 1)
                         + (" of  " + this.BindingContext[Results, "tbfiles"].Count));
         }
@@ -107,7 +107,7 @@ namespace LitigationMax {
         private void btnCancelAll_Click(object sender, System.EventArgs e) {
             if ((MessageBox.Show("Do you want to Cancel ALL CHANGES? If YES, all changes from this session will be cleared.", "Cancel All Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)) {
                 this.Results.RejectChanges();
-                this.objnew2_PositionChanged();
+                this.Results_PositionChanged();
             }
 
         }
@@ -232,7 +232,7 @@ namespace LitigationMax {
             catch (Exception exc) {
                 MessageBox.Show(exc.Message);
             }
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
         }
 
         private void loadinitializeform() {
@@ -252,7 +252,7 @@ namespace LitigationMax {
             catch (Exception exc) {
                 MessageBox.Show(exc.Message);
             }
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
         }
 
         private void Button28_Click(object sender, EventArgs e) {
@@ -263,7 +263,7 @@ namespace LitigationMax {
                 catch (Exception exc) {
                     MessageBox.Show(exc.Message);
                 }
-                this.objnew2_PositionChanged();
+                this.Results_PositionChanged();
                 Application.Exit();
             }
         }
@@ -329,7 +329,7 @@ namespace LitigationMax {
 
             this.Results.Clear();
             OleDbDataAdapter2.Fill(Results);
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
 
         }
 

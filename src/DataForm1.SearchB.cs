@@ -50,7 +50,7 @@ namespace LitigationMax
       }
       this.Results.Clear();
       this.OleDbDataAdapter2.Fill(Results);
-      this.objnew2_PositionChanged();
+      this.Results_PositionChanged();
     }
   }
 }

@@ -56,7 +56,7 @@ namespace LitigationMax
 
             this.Results.Clear();
             this.OleDbDataAdapter2.Fill(this.Results);
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
         }
     }
 }

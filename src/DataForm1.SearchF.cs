@@ -52,7 +52,7 @@ namespace LitigationMax
 			}
 			Results.Clear();
 			OleDbDataAdapter2.Fill(Results);
-			objnew2_PositionChanged();
+			Results_PositionChanged();
 		}
 
 	} // DataForm1

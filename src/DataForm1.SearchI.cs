@@ -62,7 +62,7 @@ private void Button9_Click(object sender, System.EventArgs e)
 
 
     this.OleDbDataAdapter2.Fill(this.Results);
-    this.objnew2_PositionChanged();
+    this.Results_PositionChanged();
 }
     }
 }

@@ -54,7 +54,7 @@ namespace LitigationMax
             Results.Clear();
             OleDbDataAdapter2.Fill(Results);
             OleDbSelectCommand2.Parameters.Clear();
-            objnew2_PositionChanged();
+            Results_PositionChanged();
         }
 
         private void Button17_Click(object sender, EventArgs e)
@@ -101,7 +101,7 @@ namespace LitigationMax
             }
             Results.Clear();
             OleDbDataAdapter2.Fill(Results);
-            objnew2_PositionChanged();
+            Results_PositionChanged();
         }
     }
 }

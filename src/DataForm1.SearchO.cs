@@ -49,7 +49,7 @@ namespace LitigationMax
             }
             Results.Clear();
             OleDbDataAdapter2.Fill(Results);
-            objnew2_PositionChanged();
+            Results_PositionChanged();
         }
     }
 }

@@ -186,7 +186,7 @@ namespace LitigationMax
 			}
 			Results.Clear();
 			OleDbDataAdapter2.Fill(Results);
-			this.objnew2_PositionChanged();
+			this.Results_PositionChanged();
 		}
 	}
 }

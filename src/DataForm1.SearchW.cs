@@ -73,7 +73,7 @@ namespace LitigationMax {
             }
             Results.Clear();
             this.OleDbDataAdapter2.Fill(Results);
-            objnew2_PositionChanged();
+            Results_PositionChanged();
         }
     }
 }

@@ -68,7 +68,7 @@ namespace LitigationMax
             }
             this.Results.Clear();
             this.OleDbDataAdapter2.Fill(this.Results);
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
         }
 
         private void Button27_Click(object sender, EventArgs e)
@@ -84,7 +84,7 @@ namespace LitigationMax
                 MessageBox.Show(exception.Message);
                 ProjectData.ClearProjectError();
             }
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
         }
 
         private void TabControl2_SelectedIndexChanged(object sender, EventArgs e)
@@ -100,7 +100,7 @@ namespace LitigationMax
             this.Results.Clear();
             this.OleDbDataAdapter2.Fill(this.Results);
             this.OleDbSelectCommand2.Parameters.Clear();
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
         }
 
         private void Button43_Click(object sender, EventArgs e)
@@ -112,7 +112,7 @@ namespace LitigationMax
             this.Results.Clear();
             this.OleDbDataAdapter2.Fill(this.Results);
             this.OleDbSelectCommand2.Parameters.Clear();
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
         }
 
         private void Button44_Click(object sender, EventArgs e)
@@ -124,7 +124,7 @@ namespace LitigationMax
             this.Results.Clear();
             this.OleDbDataAdapter2.Fill(this.Results);
             this.OleDbSelectCommand2.Parameters.Clear();
-            this.objnew2_PositionChanged();
+            this.Results_PositionChanged();
         }
 
         private void Button30_Click(object sender, EventArgs e)

@@ -125,7 +125,7 @@ namespace LitigationMax
                 OleDbSelectCommand2.Connection = OleDbConnection1;
             }
             Results.Clear();
-            (OleDbDataAdapter2).Fill(Results);
+            OleDbDataAdapter2.Fill(Results);
             Results_PositionChanged();
         }
     }

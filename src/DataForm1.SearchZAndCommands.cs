@@ -12,7 +12,7 @@ namespace LitigationMax
     {
         #region Methods
 
-        private void blanky()
+        private void PrintScreen()
         {
             if (MessageBox.Show("Please change your printer settings to print in the LANDSCAPE MODE to avoid sections from being omitted.", "Important Reminder", MessageBoxButtons.OK, MessageBoxIcon.Question) == DialogResult.OK)
             {
@@ -77,12 +77,9 @@ namespace LitigationMax
             {
                 this.LoadDataSet();
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
                 MessageBox.Show(exception.Message);
-                ProjectData.ClearProjectError();
             }
             this.Results_PositionChanged();
         }
@@ -170,7 +167,7 @@ namespace LitigationMax
             Graphics g = Graphics.FromImage(this.memoryImage);
             IntPtr hdc = graphics.GetHdc();
             IntPtr hdcDest = g.GetHdc();
-            BitBlt(hdcDest, 0, 0, base.ClientRectangle.Width, base.ClientRectangle.Height, hdc, 0, 0, 13369376);
+            BitBlt(hdcDest, 0, 0, base.ClientRectangle.Width, base.ClientRectangle.Height, hdc, 0, 0, (int)CopyPixelOperation.SourceCopy);
             graphics.ReleaseHdc(hdc);
             g.ReleaseHdc(hdcDest);
             g.Dispose();
@@ -186,7 +183,7 @@ namespace LitigationMax
         {
             if (MessageBox.Show("Do you want to print the current screen?", "Print Screen Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                this.blanky();
+                this.PrintScreen();
             }
         }
 

@@ -1,5 +1,3 @@
-#pragma warning disable CS0169
-#pragma warning disable CA1416
 using System;
 using System.Windows.Forms;
 

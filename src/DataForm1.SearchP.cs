@@ -1,5 +1,3 @@
-#pragma warning disable 1591
-
 namespace LitigationMax
 {
     using System;
@@ -57,4 +55,3 @@ namespace LitigationMax
         }
     }
 }
-#pragma warning restore 1591

@@ -1,5 +1,3 @@
-#pragma warning disable 436, 114, 108, 109, 105, 162, 219, 420, 168, 169, 414
-
 using System;
 using System.Windows.Forms;
 

@@ -1,5 +1,3 @@
-#pragma warning disable 1591
-
 namespace LitigationMax
 {
     public partial class DataForm1 : System.Windows.Forms.Form

@@ -341,7 +341,7 @@ namespace LitigationMax {
             this.Label86.Text = "Last Name";
         }
 
-        private void city_CheckedChanged(object sender, EventArgs e) {
+        private void CityRadio_CheckedChanged(object sender, EventArgs e) {
             this.Label86.Text = "City";
         }
 

@@ -2826,7 +2826,7 @@ namespace LitigationMax
 			this.CityRadio.Size = new System.Drawing.Size(86, 24);
 			this.CityRadio.TabIndex = 2;
 			this.CityRadio.Text = "City";
-			this.CityRadio.CheckedChanged += new System.EventHandler(this.city_CheckedChanged);
+			this.CityRadio.CheckedChanged += new System.EventHandler(this.CityRadio_CheckedChanged);
 			//
 			//state
 			//

@@ -113,7 +113,7 @@ namespace LitigationMax {
         }
 
         public void UpdateDataSet() {
-            TbfilesDataSet changes = new TbfilesDataSet();
+            TbfilesDataSet changes;
             BindingContext[Results, "tbfiles"].EndCurrentEdit();
             changes = ((TbfilesDataSet)(Results.GetChanges()));
             if ((changes != null)) {
